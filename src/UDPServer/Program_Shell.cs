@@ -30,8 +30,7 @@ namespace UDPServer
             shell_bin_Random.data = new byte[shell_bin_Random.len];
             for (int i = 0; i < shell_bin_Random.len; i++)
             {
-                // Padding bytes are filled here but create_Shell copies a fresh zeroed array of
-                // the same length instead.
+                // These random bytes are the padding that create_Shell writes after the header.
                 shell_bin_Random.data[i] = (byte)(random.Next() % 200);
             }
             return shell_bin_Random;
@@ -63,7 +62,7 @@ namespace UDPServer
             // HeadLen records the padding length; the reader finds the image by ParkLen counted
             // from the end instead.
             head_info.HeadLen = random_Struct.len;
-            byte[] random_Buff = new byte[random_Struct.len];// head长度
+            byte[] random_Buff = random_Struct.data;// head长度
             // ParkLen must be set before marshalling, or the header bytes would hold the old
             // value.
             head_info.ParkLen = (uint)fs_Len;//立刻赋值

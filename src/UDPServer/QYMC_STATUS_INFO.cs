@@ -45,8 +45,8 @@ namespace UDPServer
             {
                 return "";
             }
-            // All 16 bytes are decoded, so trailing zero bytes stay in the string.
-            return System.Text.Encoding.ASCII.GetString(chSnStr);
+            // The field is zero-padded, so the trailing zero bytes are dropped.
+            return System.Text.Encoding.ASCII.GetString(chSnStr).TrimEnd('\0');
         }
         public string GetBoardVer()
         {
@@ -107,6 +107,8 @@ namespace UDPServer
         public string GetStateMsg()
         {
             StringBuilder str = new StringBuilder();
+            this.IsGeneralAlarm(ref str);
+            this.IsWorkingAlarm(ref str);
             return str.ToString();
         }
         public int IsGeneralAlarm()

@@ -87,18 +87,17 @@ namespace UDPServer
             {
                 return;
             }
-            // On overflow the copy is cut so only buffer.Length - 1 bytes end up filled, and the
-            // error is set; the last byte stays empty.
+            // On overflow the copy is cut to fill the buffer exactly, and the error is set.
             if (allGetLen + iLen > buffer.Length)  //收到的文件长度，比文件头的长度还要大 
             {
                 int getAllLen = allGetLen + iLen;
-                int canAdd = (int)(buffer.Length - 1 - allGetLen);
+                int canAdd = (int)(buffer.Length - allGetLen);
                 endIdx = startIdx + canAdd;
                 this.iError = -4; //文件字节数不对
                 this.strErrorMsg = "收到的文件长度, 和文件头的长度不一致." +
                     "实际长度：" + getAllLen.ToString();
             }
-            for (int i = startIdx; i < endIdx; i++) //最后1个字符要忽略掉 
+            for (int i = startIdx; i < endIdx; i++)
             {
                 this.buffer[allGetLen++] = bytes[i];
             }
@@ -122,9 +121,7 @@ namespace UDPServer
         }
         public int SaveFile(string strFileName)
         {
-            // Saves as ASCII text, so bytes of 0x80 or more do not keep their value in the file.
-            string content = Encoding.ASCII.GetString(this.buffer);
-            File.WriteAllText(strFileName, content);
+            File.WriteAllBytes(strFileName, this.buffer);
             return 0;
         }
     }
