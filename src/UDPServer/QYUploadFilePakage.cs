@@ -1,7 +1,6 @@
 namespace UDPServer
 {
     using System.IO;
-    using System.Text;
 
     /// <summary>
     /// 下载文件包数据结构
