@@ -97,9 +97,15 @@ namespace UDPServer
             // asking.
             FileStream ws = new FileStream(filePath + "\\ControlCard.bin", FileMode.Create);
             BinaryWriter bw = new BinaryWriter(ws);
-            bw.Write(bin_buff, 0, bin_buff.Length);
-            bw.Close();
-            ws.Close();
+            try
+            {
+                bw.Write(bin_buff, 0, bin_buff.Length);
+            }
+            finally
+            {
+                bw.Close();
+                ws.Close();
+            }
             MessageBox.Show("脱壳成功。");
         }
 

@@ -47,9 +47,15 @@ namespace UDPServer
             }
             fs = new System.IO.FileStream(str, FileMode.OpenOrCreate);
             bw = new System.IO.BinaryWriter(fs);
-            bw.Write(Shell_Buff, 0, Shell_Buff.Length);
-            bw.Close();
-            fs.Close();
+            try
+            {
+                bw.Write(Shell_Buff, 0, Shell_Buff.Length);
+            }
+            finally
+            {
+                bw.Close();
+                fs.Close();
+            }
         }
         public static void create_Shell(HeadInfo head_info) //创建 head + shell   + bin_file 整体
         {

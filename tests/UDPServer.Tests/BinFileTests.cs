@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using UDPServer;
 using Xunit;
 
@@ -12,7 +15,7 @@ namespace UDPServer.Tests
         public void WrapThenUnwrapGivesTheImageBack()
         {
             // A Cortex-M image: stack pointer and vectors, reserved words at bytes 28..43 zero.
-            byte[] image = new byte[300];
+            byte[] image = new byte[5000];
             BitConverter.GetBytes(0x20005000u).CopyTo(image, 0);
             for (int v = 1; v < 7; v++)
             {
@@ -49,6 +52,35 @@ namespace UDPServer.Tests
             byte[] file = File.ReadAllBytes(wrapped);
             Assert.Equal(34 + back.HeadLen + image.Length, file.Length);
             Assert.Contains(file.Skip(34).Take((int)back.HeadLen), b => b != 0);
+
+            // 脱壳 onto a full disk fails partway; ControlCard.bin must not stay locked after it.
+            string card = Path.Combine(dir, "ControlCard.bin");
+            Process.Start("ln", "-s /dev/full " + card).WaitForExit();
+            using (BinFileEdit form = new BinFileEdit())
+            {
+                BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+                typeof(BinFileEdit).GetField("filePath", hidden).SetValue(form, dir);
+                typeof(BinFileEdit).GetField("bin_buff", hidden).SetValue(form, Program_Sub.Get_Bin);
+                Timer answer = new Timer { Interval = 100 };
+                answer.Tick += (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open is ValidatePassword)
+                        {
+                            answer.Stop();
+                            open.Controls["tbPassword"].Text = UDPServer.Properties.Settings.Default.Password;
+                            ((Button)open.Controls["btOK"]).PerformClick();
+                            break;
+                        }
+                    }
+                };
+                answer.Start();
+                MethodInfo unwrap = typeof(BinFileEdit).GetMethod("btShell_Click", hidden);
+                Exception failed = Assert.Throws<TargetInvocationException>(() => unwrap.Invoke(form, new object[] { null, EventArgs.Empty }));
+                Assert.IsType<IOException>(failed.InnerException);
+                new FileStream(card, FileMode.Create).Close();
+            }
             Directory.Delete(dir, true);
         }
     }
