@@ -80,7 +80,7 @@ namespace UDPServer
             this.btOK.Text = "确定";
             this.btOK.UseVisualStyleBackColor = true;
             this.btOK.Click += new System.EventHandler(this.btOK_Click);
-            this.btOK.KeyDown += new System.Windows.Forms.KeyEventHandler(this.button1_KeyDown);
+            this.btOK.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btOK_KeyDown);
             // 
             // cbX0
             // 
@@ -435,7 +435,7 @@ namespace UDPServer
             this.Name = "DlgLimitLogic";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "逻辑限位";
-            this.Load += new System.EventHandler(this.ValidatePassword_Load);
+            this.Load += new System.EventHandler(this.DlgLimitLogic_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -8,7 +8,6 @@ namespace UDPServer
     {
         private uint ilimitlogic;
         CheckBox[] limitlogic;
-        int a;
         /// <summary>
         /// Set this before the dialog loads, since Load reads it. Only the OK button writes it
         /// back, so closing any other way leaves it unchanged.
@@ -31,14 +30,14 @@ namespace UDPServer
 
         }
 
-        private void ValidatePassword_Load(object sender, EventArgs e)
+        private void DlgLimitLogic_Load(object sender, EventArgs e)
         {
             // Runs six passes, one per column, and sets the same column on all four axes.
             for (int i = 0; i < limitlogic.Length/4; i++)
             {
                 // For example, i = 0 gives cbX0 bit 8, cbY0 bit 14, cbZ0 bit 20 and cbU0 bit 26.
-                int a = i + 8;
-                if (((ilimitlogic >> a) & 1) == 0)
+                int bit = i + 8;
+                if (((ilimitlogic >> bit) & 1) == 0)
                 {
                     this.limitlogic[i].BackColor = Color.Gray;
                     this.limitlogic[i].Checked = false;
@@ -48,7 +47,7 @@ namespace UDPServer
                     this.limitlogic[i].BackColor = Color.Red;
                     this.limitlogic[i].Checked = true;
                 }
-                if (((ilimitlogic >> (a+6) )& 1) == 0)
+                if (((ilimitlogic >> (bit+6) )& 1) == 0)
                 {
                     this.limitlogic[i + 6].BackColor = Color.Gray;
                     this.limitlogic[i + 6].Checked = false;
@@ -58,7 +57,7 @@ namespace UDPServer
                     this.limitlogic[i + 6].BackColor = Color.Red;
                     this.limitlogic[i + 6].Checked = true;
                 }
-                if (((ilimitlogic >> (a+12)) & 1) == 0)
+                if (((ilimitlogic >> (bit+12)) & 1) == 0)
                 {
                     this.limitlogic[i + 12].BackColor = Color.Gray;
                      this.limitlogic[i + 12].Checked = false;
@@ -68,7 +67,7 @@ namespace UDPServer
                     this.limitlogic[i + 12].BackColor = Color.Red;
                     this.limitlogic[i + 12].Checked = true;
                 }
-                if (((ilimitlogic >> (a+18)) & 1) == 0)
+                if (((ilimitlogic >> (bit+18)) & 1) == 0)
                 {
                     this.limitlogic[i + 18].BackColor = Color.Gray;
                     this.limitlogic[i + 18].Checked = false;
@@ -81,7 +80,7 @@ namespace UDPServer
             }
         }
 
-        private void button1_KeyDown(object sender, KeyEventArgs e)
+        private void btOK_KeyDown(object sender, KeyEventArgs e)
         {
             Keys k = e.KeyCode;
         }
@@ -89,14 +88,14 @@ namespace UDPServer
         private void btOK_Click(object sender, EventArgs e)
         {
             // Keeps only bits 0 to 7, which the checkboxes never touch.
-            uint low = (uint)(this.ilimitlogic<<24) >> 24;
+            uint low = (this.ilimitlogic<<24) >> 24;
             uint num = 0;
-            int b = (limitlogic).Length - 1;
+            int last = limitlogic.Length - 1;
             for (int i = 0; i < limitlogic.Length; i++)
             {
                 // Index 23-i goes to bit 31-i, so cbU5 lands on bit 31 and cbX0 on bit 8,
                 // mirroring Load.
-                num += (uint)((limitlogic[b-i].Checked==true ? 1 : 0))<<(31-i);
+                num += (uint)((limitlogic[last-i].Checked==true ? 1 : 0))<<(31-i);
             }           
             // The low byte and the checkbox bits never overlap, so adding equals OR-ing.
             num+=low;
