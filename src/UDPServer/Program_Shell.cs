@@ -16,7 +16,7 @@ namespace UDPServer
         private static int fs_Len;
         private static System.IO.FileStream fs;
         private static System.IO.BinaryReader br;
-        static private byte[] EncryptToBase64(byte[] buff)
+        static private byte[] ComputeMD5(byte[] buff)
         {
             return md5.ComputeHash(buff);  //计算文件的MD5值
         }
@@ -60,7 +60,7 @@ namespace UDPServer
         public static void create_Shell(HeadInfo head_info) //创建 head + shell   + bin_file 整体
         {
             // The MD5 covers only the raw image, not the header or padding.
-            byte[] md5_data = Program_Shell.EncryptToBase64(bin_Buff);
+            byte[] md5_data = Program_Shell.ComputeMD5(bin_Buff);
             head_info.SignaTure = new byte[16];
             Array.Copy(md5_data, head_info.SignaTure, 16);
             byte[] byteArray;
@@ -68,7 +68,6 @@ namespace UDPServer
             // HeadLen records the padding length; the reader finds the image by ParkLen counted
             // from the end instead.
             head_info.HeadLen = random_Struct.len;
-            byte[] random_Buff = random_Struct.data;// head长度
             // ParkLen must be set before marshalling, or the header bytes would hold the old
             // value.
             head_info.ParkLen = (uint)fs_Len;//立刻赋值
@@ -83,7 +82,7 @@ namespace UDPServer
             // 100-byte header, 50-byte padding and 1000-byte image give 1150 bytes.
             Shell_Buff = new byte[fs_Len + size + random_Struct.len];
             Array.Copy(byteArray, Shell_Buff, size);
-            Array.Copy(random_Buff, 0, Shell_Buff, size, (int)head_info.HeadLen);
+            Array.Copy(random_Struct.data, 0, Shell_Buff, size, (int)head_info.HeadLen);
             Array.Copy(bin_Buff, 0, Shell_Buff, size + head_info.HeadLen, fs_Len);
         }
         public static void Read_BinFile(string filename) //读取待加壳 的bin文件
