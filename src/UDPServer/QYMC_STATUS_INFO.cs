@@ -1,7 +1,6 @@
 namespace UDPServer
 {
     using System;
-    using System.Data;
     using System.Text;
     using System.Runtime.InteropServices;
     /// <summary>
@@ -72,17 +71,17 @@ namespace UDPServer
         public int GetWaterLevelAlarm()
         {
             uint data = temp[4];
-            int warringH = (int)data & 0x01;
-            int warringL = (int)data & 0x02;
-            if (warringL == 0 && warringH == 0)
+            int warningH = (int)data & 0x01;
+            int warningL = (int)data & 0x02;
+            if (warningL == 0 && warningH == 0)
             {
                 return 0;
             }
-            else if (warringH == 0)
+            else if (warningH == 0)
             {
                 return 1;
             }
-            else if (warringL == 0)
+            else if (warningL == 0)
             {
                 return 2;
             }

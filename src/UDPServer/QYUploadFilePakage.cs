@@ -90,7 +90,7 @@ namespace UDPServer
             if (allGetLen + iLen > buffer.Length)  //收到的文件长度，比文件头的长度还要大 
             {
                 int getAllLen = allGetLen + iLen;
-                int canAdd = (int)(buffer.Length - allGetLen);
+                int canAdd = buffer.Length - allGetLen;
                 endIdx = startIdx + canAdd;
                 this.iError = -4; //文件字节数不对
                 this.strErrorMsg = "收到的文件长度, 和文件头的长度不一致." +

@@ -76,7 +76,7 @@ namespace UDPServer
         }
         public bool IsCmd(byte main, byte minor)
         {
-            return IsCmd((QYCardCmdMain)main, (int)minor);
+            return IsCmd((QYCardCmdMain)main, minor);
         }
     }
 }
